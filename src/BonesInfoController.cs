@@ -1,0 +1,17 @@
+using UnityEngine;
+using TMPro;
+
+public class BonesInfoController : MonoBehaviour
+{
+	public string infoTodisplay;
+	public GameObject TextPanel;
+	public TextMeshProUGUI infoText;
+
+	private void OnTriggerEnter2D(Collider2D collision)
+	{
+	}
+
+	private void OnTriggerExit2D(Collider2D collision)
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+/// <summary>
+/// Both handler interfaces let the EventSystem deliver pointer down and up events.
+/// </summary>
+public class ButtonState : MonoBehaviour, IPointerDownHandler, IEventSystemHandler, IPointerUpHandler
+{
+	public bool buttonPressed;
+}

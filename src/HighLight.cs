@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class HighLight : MonoBehaviour
+{
+	[SerializeField]
+	private Shader defaultShader;
+
+	private void Start()
+	{
+	}
+
+	private void Update()
+	{
+	}
+}

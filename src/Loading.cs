@@ -1,0 +1,23 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+public class Loading : MonoBehaviour
+{
+	public AsyncOperation asyncOperation;
+
+	public Image loadingBar;
+
+	public string sceneName;
+
+	private void Start()
+	{
+	}
+
+	private IEnumerator LoadingScreen(string level)
+	{
+		return null;
+	}
+}

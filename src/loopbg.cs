@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+using UnityEngine;
+
+public class loopbg : MonoBehaviour
+{
+	public float _Speed;
+	/// <summary>
+	/// This field is private and unserialized, so it stays null until code assigns a material.
+	/// </summary>
+	private Material _ScrollMaterial;
+}
