@@ -15,17 +15,25 @@ public class ActiveStateEvents : MonoBehaviour
 
 	private void OnEnable()
 	{
+		Invoke("enabler", delayEnable);
 	}
 
 	private void enabler()
 	{
+		onEnable.Invoke();
 	}
 
 	private void OnDisable()
 	{
+		if (cancelEnableInvokeOnDisable)
+		{
+			CancelInvoke("enabler");
+		}
+		Invoke("disabler", delayDisable);
 	}
 
 	private void disabler()
 	{
+		onDisable.Invoke();
 	}
 }

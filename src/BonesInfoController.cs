@@ -9,9 +9,12 @@ public class BonesInfoController : MonoBehaviour
 
 	private void OnTriggerEnter2D(Collider2D collision)
 	{
+		infoText.text = infoTodisplay;
+		TextPanel.SetActive(true);
 	}
 
 	private void OnTriggerExit2D(Collider2D collision)
 	{
+		TextPanel.SetActive(false);
 	}
 }

@@ -8,4 +8,14 @@ using UnityEngine.EventSystems;
 public class ButtonState : MonoBehaviour, IPointerDownHandler, IEventSystemHandler, IPointerUpHandler
 {
 	public bool buttonPressed;
+
+	public void OnPointerDown(PointerEventData eventData)
+	{
+		buttonPressed = true;
+	}
+
+	public void OnPointerUp(PointerEventData eventData)
+	{
+		buttonPressed = false;
+	}
 }

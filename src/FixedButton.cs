@@ -9,4 +9,14 @@ public class FixedButton : MonoBehaviour, IPointerUpHandler, IEventSystemHandler
 	/// </summary>
 	[HideInInspector]
 	public bool Pressed;
+
+	public void OnPointerDown(PointerEventData eventData)
+	{
+		Pressed = true;
+	}
+
+	public void OnPointerUp(PointerEventData eventData)
+	{
+		Pressed = false;
+	}
 }

@@ -14,10 +14,16 @@ public class Loading : MonoBehaviour
 
 	private void Start()
 	{
+		StartCoroutine(LoadingScreen(sceneName));
 	}
 
 	private IEnumerator LoadingScreen(string level)
 	{
-		return null;
+		asyncOperation = SceneManager.LoadSceneAsync(level);
+		while (!asyncOperation.isDone)
+		{
+			loadingBar.fillAmount = asyncOperation.progress;
+			yield return null;
+		}
 	}
 }

@@ -11,4 +11,9 @@ public class myGradient : BaseMeshEffect
 	public Color32 topColor;
 	public Color32 bottomColor;
 	public bool horizontal;
+
+	public override void ModifyMesh(VertexHelper vh)
+	{
+		UITextGradient.Colour(vh, bottomColor, topColor, position => horizontal ? position.x : position.y);
+	}
 }
