@@ -9,7 +9,7 @@ public static class Program
 		ScannerManager manager = new GameObject().AddComponent<ScannerManager>();
 		manager.LevelSelectedRect = new GameObject().transform;
 		GameObject[] buttons = manager.LevelButtons = new GameObject[3];
-		for (int i = 0; i < 3; i++)
+		for (int i = 0; i < buttons.Length; i++)
 		{
 			buttons[i] = new GameObject();
 			buttons[i].AddComponent<Button>();

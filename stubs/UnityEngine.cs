@@ -41,12 +41,12 @@ namespace UnityEngine
 	}
 	public static class Mathf
 	{
-		public const float Deg2Rad = (float)Math.PI / 180f;
+		public const float Deg2Rad = MathF.PI / 180f;
 		public static float Abs(float f) => Math.Abs(f);
 		public static float Min(float a, float b) => Math.Min(a, b);
 		public static float Max(float a, float b) => Math.Max(a, b);
-		public static float Cos(float f) => (float)Math.Cos(f);
-		public static float Sin(float f) => (float)Math.Sin(f);
+		public static float Cos(float f) => MathF.Cos(f);
+		public static float Sin(float f) => MathF.Sin(f);
 	}
 	public static class Time { public static float time; }
 	public static class Input
